@@ -74,7 +74,7 @@ namespace JaldaTo.Tests
                 var namedControls = new Dictionary<string, string[]>();
                 foreach (string view in Views)
                 {
-                    string markup = Markup("src/" + view + ".xaml");
+                    string markup = Markup("Views/" + view + ".xaml");
                     Assert.Contains("JaldaTo.Views." + view, markup);
                     namedControls[view] = types["JaldaTo.Views." + view].GetFields()
                         .Select(f => metadata.GetString(metadata.GetFieldDefinition(f).Name)).Where(name => name != "_contentLoaded").ToArray();
